@@ -102,7 +102,8 @@ namespace SocketLoggingReader
 				.Where(s => sockets.Contains(s))
 				.SelectMany(s => s.Commands)
 				.Where(c => c.Command.Contains(filter))
-				.OrderBy(c => c.Command);
+				.OrderBy(c => c.Command)
+				.ToList();
 			socketCommandsBindingSource.DataSource = commands;
 		}
 
@@ -170,8 +171,9 @@ namespace SocketLoggingReader
 
 		private void grid_SelectionChanged(object sender, EventArgs e)
 		{
-			// show all the details of the selected command
-			if (grid.SelectedRows.Count != 1)
+			// show all the details of the selected command; Mono's grid also clears its selection
+			// while the form is disposed, after Owner is gone
+			if (Disposing || grid.SelectedRows.Count != 1)
 				return;
 
 			var cmd = grid.SelectedRows[0].DataBoundItem as SocketCommand;
@@ -246,11 +248,7 @@ namespace SocketLoggingReader
 
 		private void DisplayHtml(string html)
 		{
-			// Loads a blank page so that Document is available to be rewritten.
-			wbDetails.Navigate("about:blank");
-			wbDetails.Document.OpenNew(false);
-			wbDetails.Document.Write(html);
-			wbDetails.Refresh();
+			wbDetails.DocumentText = html;
 		}
 
 		private string EscapeHtml(string text)

@@ -22,6 +22,18 @@ namespace SocketLoggingReader
             return d;
         }
 
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+
+            // Mono's DataGridView leaves Ctrl+C unhandled; copy as the Windows one does.
+            if (!e.Handled && e.KeyData == (Keys.Control | Keys.C))
+            {
+                Clipboard.SetDataObject(GetClipboardContent());
+                e.Handled = true;
+            }
+        }
+
         #endregion
     }
 }

@@ -46,14 +46,14 @@ namespace SocketLoggingReader
             {
                 this.labelCommand.Text = "[DATA] " + this.labelCommand.Text;
             }
-            if ((cmd.Handler == SocketDocs.SocketCommand.HandlerType.Send2Recv) && !string.IsNullOrEmpty(cmd.CommentFullArguments))
+            if ((cmd.Handler == SocketDocs.SocketCommand.HandlerType.raw) && !string.IsNullOrEmpty(cmd.CommentFullArguments))
             {
                 this.labelCommand.Text += "\n" + cmd.CommentFullArguments;       
             }
 
-            if (cmd.Handler == SocketDocs.SocketCommand.HandlerType.Send2Recv)
+            if (cmd.Handler == SocketDocs.SocketCommand.HandlerType.raw)
             {
-                // Send2Recv commands show the whole argument string as a single row instead of
+                // Raw commands show the whole argument string as a single row instead of
                 // splitting it by documented names.
                 int rowNr = this.gridParameters.Rows.Add("Parameters", this.msg.FullArguments);
                 this.gridParameters.Rows[rowNr].Tag = this.msg.FullArguments;
@@ -61,7 +61,7 @@ namespace SocketLoggingReader
             else if (this.msg.Arguments != null && this.msg.Arguments.Length > 0)
             {
                 SocketDocs.SocketCommandArguments args = null;
-                if (cmd.Handler == SocketDocs.SocketCommand.HandlerType.GetXml)
+                if (cmd.Handler == SocketDocs.SocketCommand.HandlerType.mincount)
                 {
                     // An exact match on argument count wins. Failing that, the first definition
                     // with more names than arguments is used, so trailing names go unused.
@@ -119,6 +119,9 @@ namespace SocketLoggingReader
                 this.labelExtra.Text = cmd.CommentExtra; 
             }
 
+            // Mono does not move a hidden label with its anchor, so its gap to the bottom is kept here.
+            int extraGap = this.Height - this.labelExtra.Bottom;
+
             //scale form
             if (this.labelExtra.Visible)
             {
@@ -157,7 +160,7 @@ namespace SocketLoggingReader
             else if (!this.labelExtra.Visible)
             {
                 // With no extra label, give its space to the grid and take it off the form.
-                int diff = this.labelExtra.Bottom - this.gridParameters.Bottom;
+                int diff = this.Height - extraGap - this.gridParameters.Bottom;
                 this.gridParameters.Height += diff;
                 this.Height -= diff;
             }     
