@@ -19,11 +19,7 @@ namespace SocketLoggingReader
 
 		public SizeF SizeArrow
 		{
-			get
-			{
-				using (var g = CreateGraphics())
-					return g.MeasureString(Arrow, Font);
-			}
+			get { return TextRenderer.MeasureText(Arrow, Font); }
 		}
 
 		public MainForm(List<string> inputFiles)
@@ -35,7 +31,7 @@ namespace SocketLoggingReader
 
 		private void MainForm_Shown(object sender, EventArgs e)
 		{
-			// The files named on the command line replace nothing yet, so they are opened.
+			// The files named on the command line are opened once the window shows.
 			if (inputFiles.Count > 0)
 				ParseFiles(inputFiles, true);
 		}
