@@ -101,12 +101,21 @@ public class MainFormTests
 			Control details;
 			Details(form, 0, out details);
 			var parameters = Ui.Find<DataGridView>(details, "gridParameters");
-			var viewer = Ui.ModalOpenedBy(() => Ui.Click(parameters, 1, 1, twice: true));
+			object value = null;
+			Form nested = null;
+			var viewer = Ui.ModalOpenedBy(() => Ui.Click(parameters, 1, 1, twice: true), shown =>
+			{
+				var values = Ui.Find<DataGridView>(shown, "gridParameters");
+				value = values[1, 1].Value;
+				nested = Ui.ModalOpenedBy(() => Ui.Click(values, 1, 1, twice: true));
+			});
 			Assert.IsType<PropertyListViewer>(viewer);
-			var values = Ui.Find<DataGridView>(viewer, "gridParameters");
-			Assert.Equal("c=2", values[1, 1].Value);
-			Assert.IsType<PropertyListViewer>(Ui.ModalOpenedBy(() => Ui.Click(values, 1, 1, twice: true)));
-			Assert.IsType<TextViewer>(Ui.ModalOpenedBy(() => Ui.Click(parameters, 1, 0, twice: true)));
+			Assert.Equal("c=2", value);
+			Assert.IsType<PropertyListViewer>(nested);
+			var text = Ui.ModalOpenedBy(() => Ui.Click(parameters, 1, 0, twice: true));
+			Assert.IsType<TextViewer>(text);
+			// a closed viewer is disposed with its handles
+			Assert.True(viewer.IsDisposed && nested.IsDisposed && text.IsDisposed);
 
 			Ui.Click(Ui.Find<DataGridView>(form, "grid"), 0, 0);
 			Details(form, 1, out details);

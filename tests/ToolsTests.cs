@@ -70,6 +70,7 @@ public class ToolsTests
 			Assert.NotEqual(Color.OrangeRed, grid[2, 0].Style.BackColor);
 			Assert.NotEqual(Color.OrangeRed, grid[3, 1].Style.BackColor);
 			Assert.Equal(Color.OrangeRed, grid[3, 0].Style.BackColor);
+			Assert.Equal(new[] { "Field", "Value 1", "Value 2", "Value 3" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
 
 			Ui.Find<Button>(form, "btnReset").PerformClick();
 			Assert.Equal(0, grid.Columns.Count);

@@ -42,18 +42,21 @@ static class Ui
 	}
 
 	/// <summary>
-	/// Runs action, which opens a modal dialog; returns that dialog once it has loaded, and closes it.
+	/// Runs action, which opens a modal dialog; once it has loaded, runs inside on it, closes it and returns it.
 	/// </summary>
-	public static Form ModalOpenedBy(Action action)
+	public static Form ModalOpenedBy(Action action, Action<Form> inside = null)
 	{
 		Form shown = null;
 		EventHandler idle = (s, e) =>
 		{
 			if (shown != null)
 				return;
-			shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-			if (shown != null)
-				shown.Close();
+			shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+			if (shown == null)
+				return;
+			if (inside != null)
+				inside(shown);
+			shown.Close();
 		};
 		Application.Idle += idle;
 		try

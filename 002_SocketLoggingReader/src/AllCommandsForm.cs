@@ -41,7 +41,7 @@ namespace SocketLoggingReader
 			// "#f0f0f0".
 			int c = BackColor.ToArgb() & 0xffffff;
 			bgcolor = string.Format("#{0:x6}", c);
-			font = string.Format("style=\"font-name:{0};\"", Font.Name);
+			font = string.Format("style=\"font-family:{0};\"", Font.Name);
 		}
 
 		private void cmbSocket_ItemCheck(object sender, ItemCheckEventArgs e)
@@ -127,9 +127,10 @@ namespace SocketLoggingReader
 			else // happens when scrolling right
 				clipRect = new Rectangle(
 					rowheaderwidth, e.CellBounds.Y,
-					e.CellBounds.Width - e.CellBounds.X,
+					e.CellBounds.X + e.CellBounds.Width - rowheaderwidth,
 					e.CellBounds.Height);
-			e.Graphics.Clip = new Region(clipRect);
+			var clipRegion = new Region(clipRect);
+			e.Graphics.Clip = clipRegion;
 			try
 			{
 				e.PaintBackground(e.ClipBounds, true);
@@ -158,14 +159,17 @@ namespace SocketLoggingReader
 					format.Alignment = StringAlignment.Near;
 					e.Graphics.DrawString(parts[1], e.CellStyle.Font, Brushes.Black, pt3.X, pt3.Y, format);
 				}
+				format.Dispose();
 
 				// Stops the grid from drawing its default text over what was painted here.
 				e.Handled = true;
 			}
 			finally
 			{
-				// restore it
+				// restore it; the Graphics keeps copies of both regions
 				e.Graphics.Clip = oldClipRegion;
+				oldClipRegion.Dispose();
+				clipRegion.Dispose();
 			}
 		}
 
@@ -204,7 +208,7 @@ namespace SocketLoggingReader
 
 				if (cmd.CommentExplanation != null)
 				{
-					html += "<b>Explanation:</b> " + cmd.CommentExplanation;
+					html += "<b>Explanation:</b> " + EscapeHtml(cmd.CommentExplanation);
 					html += "<br /><br />\r\n";
 				}
 
@@ -226,7 +230,7 @@ namespace SocketLoggingReader
 						html += "<li>Option " + commentOption + ":\r\n";
 					html += "<ol>\r\n";
 					foreach (string arg in pm)
-						html += "<li>" + arg + "</li>\r\n";
+						html += "<li>" + EscapeHtml(arg) + "</li>\r\n";
 					html += "</ol>\r\n";
 					if (useBullets)
 						html += "</li>\r\n";
@@ -255,7 +259,7 @@ namespace SocketLoggingReader
 		{
 			// Carriage returns are stripped first so that a "\r\n" pair gives one line break, not
 			// two.
-			return text.Replace("<", "&lt;").Replace(">", "&gt;").Replace("\r", "").Replace("\n", "<br />\r\n");
+			return text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\r", "").Replace("\n", "<br />\r\n");
 		}
 	}
 }

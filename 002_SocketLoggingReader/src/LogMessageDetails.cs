@@ -180,11 +180,13 @@ namespace SocketLoggingReader
             var propList = new PropertyList(text);
             if (propList != null && propList.Count > 0)
             {
-                new PropertyListViewer(propList).ShowDialog(this);
+                using (var viewer = new PropertyListViewer(propList))
+                    viewer.ShowDialog(this);
             }
             else
             {
-                new TextViewer(text).ShowDialog(this);
+                using (var viewer = new TextViewer(text))
+                    viewer.ShowDialog(this);
             }
         }
     }

@@ -39,9 +39,9 @@ namespace SocketLoggingReader
 		private void ParseFiles(List<string> files, bool replacePrevious)
 		{
 			// Cancel leaves the grid as it was.
-			var form = new ParseProgressForm(files, replacePrevious);
-			if (form.ShowDialog(this) == DialogResult.OK)
-				grid.DataSource = form.Messages;
+			using (var form = new ParseProgressForm(files, replacePrevious))
+				if (form.ShowDialog(this) == DialogResult.OK)
+					grid.DataSource = form.Messages;
 		}
 
 		private void openToolStripMenuItem_Click(object sender, EventArgs e)

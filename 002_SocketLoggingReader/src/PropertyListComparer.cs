@@ -63,7 +63,7 @@ namespace SocketLoggingReader
             gridParameters.Columns.Clear();
             gridParameters.Columns.Add("colField", "Field");
             for (int i = 1; i <= lstLists.Count; i++)
-                gridParameters.Columns.Add("colValue" + i, "Field");
+                gridParameters.Columns.Add("colValue" + i, "Value " + i);
 
             // get all keys
             List<string> lst = new List<string>();
@@ -125,12 +125,14 @@ namespace SocketLoggingReader
                 // display it
                 PropertyListViewer plv = new PropertyListViewer(lst);
                 plv.ShowDialog(this);
+                plv.Dispose();
             }
             else
             {
                 // just display text
                 TextViewer tv = new TextViewer(value);
                 tv.ShowDialog(this);
+                tv.Dispose();
             }
         }
     }

@@ -40,9 +40,11 @@ namespace SocketLoggingReader
 			// else is shown as plain text.
 			var pl = new PropertyList(val);
 			if(pl != null && pl.Count > 0)
-				new PropertyListViewer(pl).ShowDialog(this);
+				using(var viewer = new PropertyListViewer(pl))
+					viewer.ShowDialog(this);
 			else
-				new TextViewer(val).ShowDialog(this);
+				using(var viewer = new TextViewer(val))
+					viewer.ShowDialog(this);
 		}
 	}
 }
