@@ -63,7 +63,7 @@ namespace SocketLoggingReader
 			progressBarTotal.Value = completedFiles.Count;
 			labelTotalProgress.Text = string.Format("File {0}/{1} : {2}", completedFiles.Count + 1, allFiles.Count, file);
 
-			labelFileProgress.Text = string.Format("0% processed");
+			labelFileProgress.Text = "0% processed";
 		}
 
 		private void OnProgressProcessingFile(int progress)

@@ -28,15 +28,12 @@ namespace SocketLoggingReader
 
 		public static string GetSocketDoc(string filename)
 		{
-			string ret = null;
-
 			// A missing resource gives a null stream, and StreamReader then throws.
 			using (var stream = typeof(Program).Assembly.GetManifestResourceStream("SocketLoggingReader.SocketDocs." + filename))
 			{
 				using (var reader = new System.IO.StreamReader(stream))
 				{
-					ret = reader.ReadToEnd();
-					return ret;
+					return reader.ReadToEnd();
 				}
 			}
 		}

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Syvonix.Common;

@@ -13,7 +13,7 @@ namespace SocketLoggingReader
 
 		public static void Initialize()
 		{
-			Sockets = new List<SocketDocs.Socket>();
+			Sockets = new List<Socket>();
 
 			// Each call adds two entries, from→to then to→from. Call order therefore fixes the
 			// indices FindSocket returns.
