@@ -151,13 +151,13 @@ namespace SocketLoggingReader
 					// The left part is right-aligned to end half an arrow width left of centre,
 					// and the right part starts half an arrow width to the right. Centre 100 and
 					// arrow width 20 give 90 and 110.
-					var pt1 = new PointF(center.X - SizeArrow.Width / 2, center.Y);
+					var ptLeft = new PointF(center.X - SizeArrow.Width / 2, center.Y);
 					format.Alignment = StringAlignment.Far;
 					e.Graphics.DrawString(parts[0], e.CellStyle.Font, Brushes.Black,
-						pt1.X, pt1.Y, format);
-					var pt3 = new PointF(center.X + SizeArrow.Width / 2, center.Y);
+						ptLeft.X, ptLeft.Y, format);
+					var ptRight = new PointF(center.X + SizeArrow.Width / 2, center.Y);
 					format.Alignment = StringAlignment.Near;
-					e.Graphics.DrawString(parts[1], e.CellStyle.Font, Brushes.Black, pt3.X, pt3.Y, format);
+					e.Graphics.DrawString(parts[1], e.CellStyle.Font, Brushes.Black, ptRight.X, ptRight.Y, format);
 				}
 				format.Dispose();
 

@@ -40,17 +40,17 @@ namespace SocketLoggingReader
 		private static void AddSocket(string from, string to, bool inputDefinition = true, bool outputDefinition = true)
 		{
 			if(inputDefinition)
-				AddSocketLogFile(from, to);
+				AddSocketDefinition(from, to);
 			else
-				AddSocketLogFileWithoutDefinition(from, to);
+				AddSocketWithoutDefinition(from, to);
 
 			if(outputDefinition)
-				AddSocketLogFile(to, from);
+				AddSocketDefinition(to, from);
 			else
-				AddSocketLogFileWithoutDefinition(to, from);
+				AddSocketWithoutDefinition(to, from);
 		}
 
-		private static void AddSocketLogFile(string from, string to)
+		private static void AddSocketDefinition(string from, string to)
 		{
 			Socket sk = new Socket(from, to);
 
@@ -69,7 +69,7 @@ namespace SocketLoggingReader
 			Sockets.Add(sk);
 		}
 
-		private static void AddSocketLogFileWithoutDefinition(string from, string to)
+		private static void AddSocketWithoutDefinition(string from, string to)
 		{
 			Socket sk = new Socket(from, to);
 			Sockets.Add(sk);
